@@ -8,8 +8,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = LCU.NET.Client.FileParameter;
-using OpenAPIDateConverter = LCU.NET.Client.OpenAPIDateConverter;
 
 namespace LCU.NET.Model {
     /// <summary>

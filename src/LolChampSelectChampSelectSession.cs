@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = LCU.NET.Client.SwaggerDateConverter;
 
 namespace LCU.NET.Model {
     /// <summary>
@@ -46,7 +45,7 @@ namespace LCU.NET.Model {
         /// <param name="theirTeam">TheirTeam.</param>
         /// <param name="timer">Timer.</param>
         /// <param name="trades">Trades.</param>
-        public LolChampSelectChampSelectSession(List<object> actions = null, bool? allowBattleBoost = null, bool? allowDuplicatePicks = null, bool? allowLockedEvents = null, bool? allowRerolling = null, bool? allowSkinSelection = null, LolChampSelectChampSelectBannedChampions bans = null, List<LolChampSelectBenchChampion> benchChampions = null, bool? benchEnabled = null, int? boostableSkinCount = null, LolChampSelectChampSelectChatRoomDetails chatDetails = null, long? counter = null, long? gameId = null, bool? hasSimultaneousBans = null, bool? hasSimultaneousPicks = null, bool? isCustomGame = null, bool? isSpectating = null, long? localPlayerCellId = null, int? lockedEventIndex = null, List<LolChampSelectChampSelectPlayerSelection> myTeam = null, List<LolChampSelectChampSelectSwapContract> pickOrderSwaps = null, long? recoveryCounter = null, long? rerollsRemaining = null, bool? skipChampionSelect = null, List<LolChampSelectChampSelectPlayerSelection> theirTeam = null, LolChampSelectChampSelectTimer timer = null, List<LolChampSelectChampSelectTradeContract> trades = null) {
+        public LolChampSelectChampSelectSession(List<object> actions = null, bool? allowBattleBoost = null, bool? allowDuplicatePicks = null, bool? allowLockedEvents = null, bool? allowRerolling = null, bool? allowSkinSelection = null, LolChampSelectChampSelectBannedChampions bans = null, List<LolLobbyTeamBuilderChampionBenchChampionV1> benchChampions = null, bool? benchEnabled = null, int? boostableSkinCount = null, LolChampSelectChampSelectChatRoomDetails chatDetails = null, long? counter = null, long? gameId = null, bool? hasSimultaneousBans = null, bool? hasSimultaneousPicks = null, bool? isCustomGame = null, bool? isSpectating = null, long? localPlayerCellId = null, int? lockedEventIndex = null, List<LolChampSelectChampSelectPlayerSelection> myTeam = null, List<LolChampSelectChampSelectSwapContract> pickOrderSwaps = null, long? recoveryCounter = null, long? rerollsRemaining = null, bool? skipChampionSelect = null, List<LolChampSelectChampSelectPlayerSelection> theirTeam = null, LolChampSelectChampSelectTimer timer = null, List<LolChampSelectChampSelectTradeContract> trades = null) {
             // Every argument is optional, and null means the value is absent. Arguments are stored
             // as given, with no defaults filled in and no checks. The lists are kept by reference,
             // so later changes the caller makes to them show through this instance.
@@ -127,7 +126,7 @@ namespace LCU.NET.Model {
         /// Gets or Sets BenchChampions
         /// </summary>
         [DataMember(Name="benchChampions", EmitDefaultValue=false)]
-        public List<LolChampSelectBenchChampion> BenchChampions { get; set; }
+        public List<LolLobbyTeamBuilderChampionBenchChampionV1> BenchChampions { get; set; }
 
         /// <summary>
         /// Gets or Sets BenchEnabled

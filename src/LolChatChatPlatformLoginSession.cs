@@ -30,7 +30,7 @@ namespace LCU.NET.Model {
         /// <param name="summonerId">SummonerId.</param>
         /// <param name="userAuthToken">UserAuthToken.</param>
         /// <param name="username">Username.</param>
-        public LolChatChatPlatformLoginSession(long? accountId = default(long?), Object gasToken = default(Object), string idToken = default(string), bool? isNewPlayer = default(bool?), string puuid = default(string), LolChatChatPlatformLoginSessionState state = default(LolChatChatPlatformLoginSessionState), long? summonerId = default(long?), string userAuthToken = default(string), string username = default(string))
+        public LolChatChatPlatformLoginSession(long? accountId = default(long?), Object gasToken = default(Object), string idToken = default(string), bool? isNewPlayer = default(bool?), string puuid = default(string), LolInventoryLoginSessionStates state = default(LolInventoryLoginSessionStates), long? summonerId = default(long?), string userAuthToken = default(string), string username = default(string))
         {
             // Every argument is optional and is stored as given. An omitted one leaves its
             // property null, or at the default value of its type for State.
@@ -77,7 +77,7 @@ namespace LCU.NET.Model {
         /// Gets or Sets State
         /// </summary>
         [DataMember(Name="state", EmitDefaultValue=false)]
-        public LolChatChatPlatformLoginSessionState State { get; set; }
+        public LolInventoryLoginSessionStates State { get; set; }
         /// <summary>
         /// Gets or Sets SummonerId
         /// </summary>

@@ -17,7 +17,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = LCU.NET.Client.SwaggerDateConverter;
 
 namespace LCU.NET.Model
 {

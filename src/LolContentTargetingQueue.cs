@@ -17,7 +17,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = LCU.NET.Client.SwaggerDateConverter;
 
 namespace LCU.NET.Model
 {
@@ -34,7 +33,7 @@ namespace LCU.NET.Model
         /// <param name="gameMode">GameMode.</param>
         /// <param name="id">Id.</param>
         /// <param name="mapId">MapId.</param>
-        public LolContentTargetingQueue(LolContentTargetingQueueGameCategory category = default(LolContentTargetingQueueGameCategory), string gameMode = default(string), int? id = default(int?), int? mapId = default(int?))
+        public LolContentTargetingQueue(LolLobbyQueueGameCategory category = default(LolLobbyQueueGameCategory), string gameMode = default(string), int? id = default(int?), int? mapId = default(int?))
         {
             // Every argument is optional. The nullable ones default to null and Category to the
             // default of its own type. Values are stored as given, without checks.
@@ -48,7 +47,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Category
         /// </summary>
         [DataMember(Name="category", EmitDefaultValue=false)]
-        public LolContentTargetingQueueGameCategory Category { get; set; }
+        public LolLobbyQueueGameCategory Category { get; set; }
         /// <summary>
         /// Gets or Sets GameMode
         /// </summary>

@@ -17,7 +17,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = LCU.NET.Client.SwaggerDateConverter;
 
 namespace LCU.NET.Model
 {
@@ -34,7 +33,7 @@ namespace LCU.NET.Model
         /// <param name="isProvisional">IsProvisional.</param>
         /// <param name="queueType">QueueType.</param>
         /// <param name="tier">Tier.</param>
-        public LolContentTargetingRankedQueueStats(LolContentTargetingRankedDivision division = default(LolContentTargetingRankedDivision), bool? isProvisional = default(bool?), LolContentTargetingRankedQueue queueType = default(LolContentTargetingRankedQueue), string tier = default(string))
+        public LolContentTargetingRankedQueueStats(LolRankedLeagueDivision division = default(LolRankedLeagueDivision), bool? isProvisional = default(bool?), LolRankedLeagueQueueType queueType = default(LolRankedLeagueQueueType), string tier = default(string))
         {
             // Every argument is optional. IsProvisional and Tier default to null, and Division and
             // QueueType default to the default of their own types. Values are stored as given,
@@ -49,7 +48,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Division
         /// </summary>
         [DataMember(Name="division", EmitDefaultValue=false)]
-        public LolContentTargetingRankedDivision Division { get; set; }
+        public LolRankedLeagueDivision Division { get; set; }
         /// <summary>
         /// Gets or Sets IsProvisional
         /// </summary>
@@ -59,7 +58,7 @@ namespace LCU.NET.Model
         /// Gets or Sets QueueType
         /// </summary>
         [DataMember(Name="queueType", EmitDefaultValue=false)]
-        public LolContentTargetingRankedQueue QueueType { get; set; }
+        public LolRankedLeagueQueueType QueueType { get; set; }
         /// <summary>
         /// Gets or Sets Tier
         /// </summary>

@@ -19,7 +19,7 @@ namespace LCU.NET.Model
         /// Every argument is optional and defaults to null. The lists are stored by reference, so
         /// later changes to a caller's list show up here.
         /// </summary>
-        public LolGameQueuesQueueCustomGame(List<string> gameServerRegions = default(List<string>), LolGameQueuesQueueAvailability queueAvailability = default(LolGameQueuesQueueAvailability), List<LolGameQueuesQueueCustomGameSpectatorPolicy> spectatorPolicies = default(List<LolGameQueuesQueueCustomGameSpectatorPolicy>), int? spectatorSlotLimit = default(int?), List<LolGameQueuesQueueCustomGameSubcategory> subcategories = default(List<LolGameQueuesQueueCustomGameSubcategory>))
+        public LolGameQueuesQueueCustomGame(List<string> gameServerRegions = default(List<string>), LolLobbyQueueAvailability queueAvailability = default(LolLobbyQueueAvailability), List<LolLobbyQueueCustomGameSpectatorPolicy> spectatorPolicies = default(List<LolLobbyQueueCustomGameSpectatorPolicy>), int? spectatorSlotLimit = default(int?), List<LolGameQueuesQueueCustomGameSubcategory> subcategories = default(List<LolGameQueuesQueueCustomGameSubcategory>))
         {
             this.GameServerRegions = gameServerRegions;
             this.QueueAvailability = queueAvailability;
@@ -36,12 +36,12 @@ namespace LCU.NET.Model
         /// Gets or Sets QueueAvailability
         /// </summary>
         [DataMember(Name="queueAvailability", EmitDefaultValue=false)]
-        public LolGameQueuesQueueAvailability QueueAvailability { get; set; }
+        public LolLobbyQueueAvailability QueueAvailability { get; set; }
         /// <summary>
         /// Gets or Sets SpectatorPolicies
         /// </summary>
         [DataMember(Name="spectatorPolicies", EmitDefaultValue=false)]
-        public List<LolGameQueuesQueueCustomGameSpectatorPolicy> SpectatorPolicies { get; set; }
+        public List<LolLobbyQueueCustomGameSpectatorPolicy> SpectatorPolicies { get; set; }
         /// <summary>
         /// Gets or Sets SpectatorSlotLimit
         /// </summary>

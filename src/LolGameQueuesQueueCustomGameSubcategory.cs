@@ -20,7 +20,7 @@ namespace LCU.NET.Model
         /// range-checked here, so zero or negative values are stored as given. The two lists are
         /// kept by reference, not copied.
         /// </summary>
-        public LolGameQueuesQueueCustomGameSubcategory(List<LolGameQueuesQueueCustomGameSpectatorPolicy> customSpectatorPolicies = default(List<LolGameQueuesQueueCustomGameSpectatorPolicy>), string gameMode = default(string), int? mapId = default(int?), int? maximumParticipantListSize = default(int?), int? maxPlayerCount = default(int?), int? minimumParticipantListSize = default(int?), int? minLevel = default(int?), List<LolGameQueuesQueueGameTypeConfig> mutators = default(List<LolGameQueuesQueueGameTypeConfig>), int? numPlayersPerTeam = default(int?), LolGameQueuesQueueAvailability queueAvailability = default(LolGameQueuesQueueAvailability))
+        public LolGameQueuesQueueCustomGameSubcategory(List<LolLobbyQueueCustomGameSpectatorPolicy> customSpectatorPolicies = default(List<LolLobbyQueueCustomGameSpectatorPolicy>), string gameMode = default(string), int? mapId = default(int?), int? maximumParticipantListSize = default(int?), int? maxPlayerCount = default(int?), int? minimumParticipantListSize = default(int?), int? minLevel = default(int?), List<LolLobbyQueueGameTypeConfig> mutators = default(List<LolLobbyQueueGameTypeConfig>), int? numPlayersPerTeam = default(int?), LolLobbyQueueAvailability queueAvailability = default(LolLobbyQueueAvailability))
         {
             this.CustomSpectatorPolicies = customSpectatorPolicies;
             this.GameMode = gameMode;
@@ -37,7 +37,7 @@ namespace LCU.NET.Model
         /// Gets or Sets CustomSpectatorPolicies
         /// </summary>
         [DataMember(Name="customSpectatorPolicies", EmitDefaultValue=false)]
-        public List<LolGameQueuesQueueCustomGameSpectatorPolicy> CustomSpectatorPolicies { get; set; }
+        public List<LolLobbyQueueCustomGameSpectatorPolicy> CustomSpectatorPolicies { get; set; }
         /// <summary>
         /// Gets or Sets GameMode
         /// </summary>
@@ -72,7 +72,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Mutators
         /// </summary>
         [DataMember(Name="mutators", EmitDefaultValue=false)]
-        public List<LolGameQueuesQueueGameTypeConfig> Mutators { get; set; }
+        public List<LolLobbyQueueGameTypeConfig> Mutators { get; set; }
         /// <summary>
         /// Gets or Sets NumPlayersPerTeam
         /// </summary>
@@ -82,7 +82,7 @@ namespace LCU.NET.Model
         /// Gets or Sets QueueAvailability
         /// </summary>
         [DataMember(Name="queueAvailability", EmitDefaultValue=false)]
-        public LolGameQueuesQueueAvailability QueueAvailability { get; set; }
+        public LolLobbyQueueAvailability QueueAvailability { get; set; }
         /// <summary>
         /// Returns the string presentation of the object
         /// </summary>

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Collections;
 using System.Collections.Generic;
-using LCU.NET.Converters;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

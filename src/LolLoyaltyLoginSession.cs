@@ -23,10 +23,10 @@ namespace LCU.NET.Model
         /// <param name="puuid">puuid.</param>
         /// <param name="state">state.</param>
         /// <param name="summonerId">summonerId.</param>
-        public LolLoyaltyLoginSession(long? accountId = default(long?), string puuid = default(string), LolLoyaltyLoginSessionStates state = default(LolLoyaltyLoginSessionStates), long? summonerId = default(long?))
+        public LolLoyaltyLoginSession(long? accountId = default(long?), string puuid = default(string), LolInventoryLoginSessionStates state = default(LolInventoryLoginSessionStates), long? summonerId = default(long?))
         {
             // Every argument is optional. An omitted one leaves its property null, or at the
-            // default of LolLoyaltyLoginSessionStates for State.
+            // default of LolInventoryLoginSessionStates for State.
             this.AccountId = accountId;
             this.Puuid = puuid;
             this.State = state;
@@ -49,7 +49,7 @@ namespace LCU.NET.Model
         /// Gets or Sets State
         /// </summary>
         [DataMember(Name = "state", EmitDefaultValue = false)]
-        public LolLoyaltyLoginSessionStates State { get; set; }
+        public LolInventoryLoginSessionStates State { get; set; }
 
         /// <summary>
         /// Gets or Sets SummonerId

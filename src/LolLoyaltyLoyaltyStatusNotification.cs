@@ -22,7 +22,7 @@ namespace LCU.NET.Model
         /// <param name="reloadInventory">reloadInventory.</param>
         /// <param name="rewards">rewards.</param>
         /// <param name="status">status.</param>
-        public LolLoyaltyLoyaltyStatusNotification(bool? reloadInventory = default(bool?), LolLoyaltyLoyaltyRewardsSimplified rewards = default(LolLoyaltyLoyaltyRewardsSimplified), LolLoyaltyLoyaltyStatus status = default(LolLoyaltyLoyaltyStatus))
+        public LolLoyaltyLoyaltyStatusNotification(bool? reloadInventory = default(bool?), LolLoyaltyLoyaltyRewardsSimplified rewards = default(LolLoyaltyLoyaltyRewardsSimplified), LolInventoryLoyaltyStatus status = default(LolInventoryLoyaltyStatus))
         {
             // Every argument is optional. Rewards is kept as the same instance the caller passed,
             // not a copy.
@@ -47,7 +47,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name = "status", EmitDefaultValue = false)]
-        public LolLoyaltyLoyaltyStatus Status { get; set; }
+        public LolInventoryLoyaltyStatus Status { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = LCU.NET.Client.OpenAPIDateConverter;
 
 namespace LCU.NET.Model
 {

@@ -23,7 +23,7 @@ namespace LCU.NET.Model
         /// <param name="ReloadInventory">ReloadInventory.</param>
         /// <param name="Rewards">Rewards.</param>
         /// <param name="Status">Status.</param>
-        public LolTftPassLoyaltyStatusNotification(bool? reloadInventory = default, LolTftPassLoyaltyRewardsSimplified rewards = default, LolTftPassLoyaltyStatus status = default)
+        public LolTftPassLoyaltyStatusNotification(bool? reloadInventory = default, LolTftPassLoyaltyRewardsSimplified rewards = default, LolInventoryLoyaltyStatus status = default)
         {
             // The members are stored as passed. Rewards is the simplified rewards shape, with
             // XpBoost as a single number.
@@ -48,7 +48,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Status
         /// </summary>
         [DataMember(Name="status", EmitDefaultValue=false)]
-        public LolTftPassLoyaltyStatus Status { get; set; }
+        public LolInventoryLoyaltyStatus Status { get; set; }
 
         /// <summary>
         /// Returns the string presentation of the object

@@ -23,7 +23,7 @@ namespace LCU.NET.Model
         /// <param name="puuid">puuid (required).</param>
         /// <param name="state">state (required).</param>
         /// <param name="summonerId">summonerId (required).</param>
-        public LolYourshopLoginSession(long? accountId = default(long?), string idToken = default(string), string puuid = default(string), LolYourshopLoginSessionStates state = default(LolYourshopLoginSessionStates), long? summonerId = default(long?))
+        public LolYourshopLoginSession(long? accountId = default(long?), string idToken = default(string), string puuid = default(string), LolInventoryLoginSessionStates state = default(LolInventoryLoginSessionStates), long? summonerId = default(long?))
         {
             // Nothing is checked. Every member defaults to null except State, which takes the
             // default of its type.
@@ -56,7 +56,7 @@ namespace LCU.NET.Model
         /// Gets or Sets State
         /// </summary>
         [DataMember(Name="state", EmitDefaultValue=false)]
-        public LolYourshopLoginSessionStates State { get; set; }
+        public LolInventoryLoginSessionStates State { get; set; }
 
         /// <summary>
         /// Gets or Sets SummonerId

@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using RestSharp;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 
@@ -24,7 +23,7 @@ namespace LCU.NET.Model
         /// <param name="topMasteries">topMasteries.</param>
         /// <param name="topSeasonChampions">topSeasonChampions.</param>
         /// <param name="totalMasteryScore">totalMasteryScore.</param>
-        public RankedScoutingDTO(long? playerId = default(long?), string puuid = default(string), List<ChampionMasteryPublicDTO> topMasteries = default(List<ChampionMasteryPublicDTO>), List<ChampionScoutingDTO> topSeasonChampions = default(List<ChampionScoutingDTO>), long? totalMasteryScore = default(long?))
+        public RankedScoutingDTO(long? playerId = default(long?), string puuid = default(string), List<ChampionMasteryPublicDTO> topMasteries = default(List<ChampionMasteryPublicDTO>), List<RankedScoutingTopChampionDTO> topSeasonChampions = default(List<RankedScoutingTopChampionDTO>), long? totalMasteryScore = default(long?))
         {
             // Both lists are kept by reference, not copied. Later changes to the caller's lists
             // show up in this object and in its equality.
@@ -57,7 +56,7 @@ namespace LCU.NET.Model
         /// Gets or Sets TopSeasonChampions
         /// </summary>
         [DataMember(Name="topSeasonChampions", EmitDefaultValue=false)]
-        public List<ChampionScoutingDTO> TopSeasonChampions { get; set; }
+        public List<RankedScoutingTopChampionDTO> TopSeasonChampions { get; set; }
 
         /// <summary>
         /// Gets or Sets TotalMasteryScore

@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using RestSharp;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 

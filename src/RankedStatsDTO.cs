@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
-using RestSharp;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 
@@ -27,7 +26,7 @@ namespace LCU.NET.Model
         /// <param name="queues">queues.</param>
         /// <param name="seasons">seasons.</param>
         /// <param name="splitsProgress">splitsProgress.</param>
-        public RankedStatsDTO(List<string> earnedRegaliaRewardIds = default(List<string>), string highestPreviousSeasonAchievedRank = default(string), string highestPreviousSeasonAchievedTier = default(string), string highestPreviousSeasonEndRank = default(string), string highestPreviousSeasonEndTier = default(string), List<RankedQueueStatsDTO> queues = default(List<RankedQueueStatsDTO>), Dictionary<string, SeasonDTO> seasons = default(Dictionary<string, SeasonDTO>), Dictionary<string, int?> splitsProgress = default(Dictionary<string, int?>))
+        public RankedStatsDTO(List<string> earnedRegaliaRewardIds = default(List<string>), string highestPreviousSeasonAchievedRank = default(string), string highestPreviousSeasonAchievedTier = default(string), string highestPreviousSeasonEndRank = default(string), string highestPreviousSeasonEndTier = default(string), List<RankedQueueStatsDTO> queues = default(List<RankedQueueStatsDTO>), Dictionary<string, LolRankedSeasonDTO> seasons = default(Dictionary<string, LolRankedSeasonDTO>), Dictionary<string, int?> splitsProgress = default(Dictionary<string, int?>))
         {
             // All four collections are stored by reference, not copied. If a caller changes them
             // later, this object's equality changes too.
@@ -83,7 +82,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Seasons
         /// </summary>
         [DataMember(Name="seasons", EmitDefaultValue=false)]
-        public Dictionary<string, SeasonDTO> Seasons { get; set; }
+        public Dictionary<string, LolRankedSeasonDTO> Seasons { get; set; }
 
         /// <summary>
         /// Gets or Sets SplitsProgress
