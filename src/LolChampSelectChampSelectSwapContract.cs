@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+
+namespace LCU.NET.Model
+{
+    /// <summary>
+    /// A pick-order swap offered to or by a cell of the champion-select session, with its state.
+    /// </summary>
+    [DataContract]
+    public class LolChampSelectChampSelectSwapContract :  IEquatable<LolChampSelectChampSelectSwapContract>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LolChampSelectChampSelectSwapContract" /> class.
+        /// </summary>
+        /// <param name="cellId">cellId.</param>
+        /// <param name="id">id.</param>
+        /// <param name="state">state.</param>
+        public LolChampSelectChampSelectSwapContract(long? cellId = default(long?), long? id = default(long?), string state = default(string))
+        {
+            this.CellId = cellId;
+            this.Id = id;
+            this.State = state;
+        }
+        
+        /// <summary>
+        /// Gets or Sets CellId
+        /// </summary>
+        [DataMember(Name="cellId", EmitDefaultValue=false)]
+        public long? CellId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name="id", EmitDefaultValue=false)]
+        public long? Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets State
+        /// </summary>
+        [DataMember(Name="state", EmitDefaultValue=false)]
+        public string State { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            var sb = new StringBuilder();
+            sb.Append("class LolChampSelectChampSelectSwapContract {\n");
+            sb.Append("  CellId: ").Append(CellId).Append("\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  State: ").Append(State).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            // Null members are left out.
+            return JsonConvert.SerializeObject(this, Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as LolChampSelectChampSelectSwapContract);
+        }
+
+        /// <summary>
+        /// Returns true if LolChampSelectChampSelectSwapContract instances are equal
+        /// </summary>
+        /// <param name="input">Instance of LolChampSelectChampSelectSwapContract to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(LolChampSelectChampSelectSwapContract input)
+        {
+            if (input == null)
+                return false;
+
+            // Every member must match. Two nulls count as equal, one null does not.
+            return 
+                (
+                    this.CellId == input.CellId ||
+                    (this.CellId != null &&
+                    this.CellId.Equals(input.CellId))
+                ) && 
+                (
+                    this.Id == input.Id ||
+                    (this.Id != null &&
+                    this.Id.Equals(input.Id))
+                ) && 
+                (
+                    this.State == input.State ||
+                    (this.State != null &&
+                    this.State.Equals(input.State))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.CellId != null)
+                    hashCode = hashCode * 59 + this.CellId.GetHashCode();
+                if (this.Id != null)
+                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                if (this.State != null)
+                    hashCode = hashCode * 59 + this.State.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            // Yields nothing, so validation always succeeds.
+            yield break;
+        }
+    }
+}
