@@ -29,7 +29,7 @@ namespace LCU.NET.Model
         /// <param name="Queues">Queues.</param>
         /// <param name="Seasons">Seasons.</param>
         /// <param name="SplitsProgress">SplitsProgress.</param>
-        public LolRankedRankedStatsDTO(List<string> earnedRegaliaRewardIds = null, string highestPreviousSeasonAchievedRank = null, string highestPreviousSeasonAchievedTier = null, string highestPreviousSeasonEndRank = null, string highestPreviousSeasonEndTier = null, List<LolRankedRankedQueueStatsDTO> queues = null, Dictionary<string, LolRankedSeasonDTO> seasons = null, Dictionary<string, int?> splitsProgress = null)
+        public LolRankedRankedStatsDTO(List<string> earnedRegaliaRewardIds = null, string highestPreviousSeasonAchievedRank = null, string highestPreviousSeasonAchievedTier = null, string highestPreviousSeasonEndRank = null, string highestPreviousSeasonEndTier = null, List<RankedQueueStatsDTO> queues = null, Dictionary<string, LolRankedSeasonDTO> seasons = null, Dictionary<string, int?> splitsProgress = null)
         {
             // All parameters default to null, so the parameterless form gives an instance whose
             // members are all null. Collections are stored by reference and are not copied.
@@ -77,7 +77,7 @@ namespace LCU.NET.Model
         /// Gets or Sets Queues
         /// </summary>
         [DataMember(Name="queues", EmitDefaultValue=false)]
-        public List<LolRankedRankedQueueStatsDTO> Queues { get; set; }
+        public List<RankedQueueStatsDTO> Queues { get; set; }
 
         /// <summary>
         /// Gets or Sets Seasons
