@@ -41,6 +41,12 @@ namespace LCU.NET.Example
                 return 1;
             }
 
+            if (model == null)
+            {
+                Console.Error.WriteLine($"{args[1]} holds no {args[0]}");
+                return 1;
+            }
+
             // An enum has no ToJson of its own, so it is written back with the serializer.
             Console.WriteLine(model);
             Console.WriteLine(type.IsEnum ? JsonConvert.SerializeObject(model) : type.GetMethod("ToJson").Invoke(model, null));
