@@ -128,11 +128,11 @@ namespace LCU.NET.Model {
                 // NumBans null as well, it stays 41.
                 var hashCode = 41;
                 if (this.MyTeamBans != null)
-                    hashCode = hashCode * 59 + this.MyTeamBans.GetHashCode();
+                    hashCode = hashCode * 59 + this.MyTeamBans.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.NumBans != null)
                     hashCode = hashCode * 59 + this.NumBans.GetHashCode();
                 if (this.TheirTeamBans != null)
-                    hashCode = hashCode * 59 + this.TheirTeamBans.GetHashCode();
+                    hashCode = hashCode * 59 + this.TheirTeamBans.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 return hashCode;
             }
         }

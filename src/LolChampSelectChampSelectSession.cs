@@ -489,7 +489,7 @@ namespace LCU.NET.Model {
                 // A null field is skipped, not folded in as zero. This keeps the hash of an object
                 // whose fields are all null at exactly 41.
                 if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    hashCode = hashCode * 59 + this.Actions.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.AllowBattleBoost != null)
                     hashCode = hashCode * 59 + this.AllowBattleBoost.GetHashCode();
                 if (this.AllowDuplicatePicks != null)
@@ -503,7 +503,7 @@ namespace LCU.NET.Model {
                 if (this.Bans != null)
                     hashCode = hashCode * 59 + this.Bans.GetHashCode();
                 if (this.BenchChampions != null)
-                    hashCode = hashCode * 59 + this.BenchChampions.GetHashCode();
+                    hashCode = hashCode * 59 + this.BenchChampions.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.BenchEnabled != null)
                     hashCode = hashCode * 59 + this.BenchEnabled.GetHashCode();
                 if (this.BoostableSkinCount != null)
@@ -527,9 +527,9 @@ namespace LCU.NET.Model {
                 if (this.LockedEventIndex != null)
                     hashCode = hashCode * 59 + this.LockedEventIndex.GetHashCode();
                 if (this.MyTeam != null)
-                    hashCode = hashCode * 59 + this.MyTeam.GetHashCode();
+                    hashCode = hashCode * 59 + this.MyTeam.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PickOrderSwaps != null)
-                    hashCode = hashCode * 59 + this.PickOrderSwaps.GetHashCode();
+                    hashCode = hashCode * 59 + this.PickOrderSwaps.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.RecoveryCounter != null)
                     hashCode = hashCode * 59 + this.RecoveryCounter.GetHashCode();
                 if (this.RerollsRemaining != null)
@@ -537,11 +537,11 @@ namespace LCU.NET.Model {
                 if (this.SkipChampionSelect != null)
                     hashCode = hashCode * 59 + this.SkipChampionSelect.GetHashCode();
                 if (this.TheirTeam != null)
-                    hashCode = hashCode * 59 + this.TheirTeam.GetHashCode();
+                    hashCode = hashCode * 59 + this.TheirTeam.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Timer != null)
                     hashCode = hashCode * 59 + this.Timer.GetHashCode();
                 if (this.Trades != null)
-                    hashCode = hashCode * 59 + this.Trades.GetHashCode();
+                    hashCode = hashCode * 59 + this.Trades.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

@@ -147,7 +147,7 @@ namespace LCU.NET.Model {
                 if (this.SplashPath != null)
                     hashCode = hashCode * 59 + this.SplashPath.GetHashCode();
                 if (this.Tiers != null)
-                    hashCode = hashCode * 59 + this.Tiers.GetHashCode();
+                    hashCode = hashCode * 59 + this.Tiers.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TilePath != null)
                     hashCode = hashCode * 59 + this.TilePath.GetHashCode();
                 return hashCode;

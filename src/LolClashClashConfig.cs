@@ -408,7 +408,7 @@ namespace LCU.NET.Model
                 if (this.CheckPartiesRegistration != null)
                     hashCode = hashCode * 59 + this.CheckPartiesRegistration.GetHashCode();
                 if (this.DisabledEvents != null)
-                    hashCode = hashCode * 59 + this.DisabledEvents.GetHashCode();
+                    hashCode = hashCode * 59 + this.DisabledEvents.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.DisabledReason != null)
                     hashCode = hashCode * 59 + this.DisabledReason.GetHashCode();
                 if (this.EnabledState != null)

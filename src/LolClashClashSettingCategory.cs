@@ -97,7 +97,7 @@ namespace LCU.NET.Model
                 // A null list leaves the hash at the seed, 41.
                 int hashCode = 41;
                 if (this.SimpleStateFlagIds != null)
-                    hashCode = hashCode * 59 + this.SimpleStateFlagIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SimpleStateFlagIds.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

@@ -148,14 +148,14 @@ namespace LCU.NET.Model
                 // A null field is skipped rather than folded in as zero, so it leaves the running
                 // value unchanged.
                 if (this.GameServerRegions != null)
-                    hashCode = hashCode * 59 + this.GameServerRegions.GetHashCode();
+                    hashCode = hashCode * 59 + this.GameServerRegions.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 hashCode = hashCode * 59 + this.QueueAvailability.GetHashCode();
                 if (this.SpectatorPolicies != null)
-                    hashCode = hashCode * 59 + this.SpectatorPolicies.GetHashCode();
+                    hashCode = hashCode * 59 + this.SpectatorPolicies.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.SpectatorSlotLimit != null)
                     hashCode = hashCode * 59 + this.SpectatorSlotLimit.GetHashCode();
                 if (this.Subcategories != null)
-                    hashCode = hashCode * 59 + this.Subcategories.GetHashCode();
+                    hashCode = hashCode * 59 + this.Subcategories.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

@@ -211,7 +211,7 @@ namespace LCU.NET.Model
                 // running value then becomes 41 * 59 + 11 = 2430 before the later fields fold in.
                 int hashCode = 41;
                 if (this.CustomSpectatorPolicies != null)
-                    hashCode = hashCode * 59 + this.CustomSpectatorPolicies.GetHashCode();
+                    hashCode = hashCode * 59 + this.CustomSpectatorPolicies.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.GameMode != null)
                     hashCode = hashCode * 59 + this.GameMode.GetHashCode();
                 // Zero and null are folded in differently. From a running value of 41, MapId = 0
@@ -227,7 +227,7 @@ namespace LCU.NET.Model
                 if (this.MinLevel != null)
                     hashCode = hashCode * 59 + this.MinLevel.GetHashCode();
                 if (this.Mutators != null)
-                    hashCode = hashCode * 59 + this.Mutators.GetHashCode();
+                    hashCode = hashCode * 59 + this.Mutators.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // Each nullable int contributes the hash of its value, which for an int is the
                 // value itself.
                 if (this.NumPlayersPerTeam != null)

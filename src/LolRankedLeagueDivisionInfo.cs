@@ -205,7 +205,7 @@ namespace LCU.NET.Model
                     hashCode = hashCode * 59 + this.MinLpForApexTier.GetHashCode();
 
                 if (this.Standings != null)
-                    hashCode = hashCode * 59 + this.Standings.GetHashCode();
+                    hashCode = hashCode * 59 + this.Standings.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
                 if (this.Tier != null)
                     hashCode = hashCode * 59 + this.Tier.GetHashCode();

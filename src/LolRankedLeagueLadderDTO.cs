@@ -225,7 +225,7 @@ namespace LCU.NET.Model
                     hashCode = hashCode * 59 + this.ApexUnlockTimeMillis.GetHashCode();
 
                 if (this.Entries != null)
-                    hashCode = hashCode * 59 + this.Entries.GetHashCode();
+                    hashCode = hashCode * 59 + this.Entries.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
                 if (this.MaxLeagueSize != null)
                     hashCode = hashCode * 59 + this.MaxLeagueSize.GetHashCode();

@@ -292,7 +292,7 @@ namespace LCU.NET.Model
                 // its own value, the steps give 41 * 59 + 3 = 2422, then 2422 * 59 + 5 = 142903.
                 int hashCode = 41;
                 if (this.EarnedRegaliaRewardIds != null)
-                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
                 if (this.LeaguePoints != null)
                     hashCode = hashCode * 59 + this.LeaguePoints.GetHashCode();

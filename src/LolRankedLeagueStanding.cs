@@ -360,7 +360,7 @@ namespace LCU.NET.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Division.GetHashCode();
                 if (this.EarnedRegaliaRewardIds != null)
-                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.IsProvisional != null)
                     hashCode = hashCode * 59 + this.IsProvisional.GetHashCode();
                 if (this.LeaguePoints != null)
@@ -368,7 +368,7 @@ namespace LCU.NET.Model
                 if (this.Losses != null)
                     hashCode = hashCode * 59 + this.Losses.GetHashCode();
                 if (this.MiniseriesResults != null)
-                    hashCode = hashCode * 59 + this.MiniseriesResults.GetHashCode();
+                    hashCode = hashCode * 59 + this.MiniseriesResults.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.PendingDemotion != null)
                     hashCode = hashCode * 59 + this.PendingDemotion.GetHashCode();
                 if (this.PendingPromotion != null)

@@ -286,7 +286,7 @@ namespace LCU.NET.Model
                 // other member is null, the result is (2419 + d1) * 59 + d2.
                 int hashCode = 41;
                 if (this.EarnedRegaliaRewardIds != null)
-                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.HighestCurrentSeasonReachedTierSR != null)
                     hashCode = hashCode * 59 + this.HighestCurrentSeasonReachedTierSR.GetHashCode();
                 hashCode = hashCode * 59 + this.HighestPreviousSeasonAchievedDivision.GetHashCode();
@@ -300,17 +300,17 @@ namespace LCU.NET.Model
                 if (this.HighestRankedEntrySR != null)
                     hashCode = hashCode * 59 + this.HighestRankedEntrySR.GetHashCode();
                 if (this.QueueMap != null)
-                    hashCode = hashCode * 59 + this.QueueMap.GetHashCode();
+                    hashCode = hashCode * 59 + this.QueueMap.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.Queues != null)
-                    hashCode = hashCode * 59 + this.Queues.GetHashCode();
+                    hashCode = hashCode * 59 + this.Queues.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 // A nullable int hashes to its value, so a level of 3 adds exactly 3 after the
                 // multiply.
                 if (this.RankedRegaliaLevel != null)
                     hashCode = hashCode * 59 + this.RankedRegaliaLevel.GetHashCode();
                 if (this.Seasons != null)
-                    hashCode = hashCode * 59 + this.Seasons.GetHashCode();
+                    hashCode = hashCode * 59 + this.Seasons.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.SplitsProgress != null)
-                    hashCode = hashCode * 59 + this.SplitsProgress.GetHashCode();
+                    hashCode = hashCode * 59 + this.SplitsProgress.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 return hashCode;
             }
         }

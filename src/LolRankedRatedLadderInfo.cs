@@ -114,7 +114,7 @@ namespace LCU.NET.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.QueueType.GetHashCode();
                 if (this.Standings != null)
-                    hashCode = hashCode * 59 + this.Standings.GetHashCode();
+                    hashCode = hashCode * 59 + this.Standings.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

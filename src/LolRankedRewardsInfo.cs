@@ -164,9 +164,9 @@ namespace LCU.NET.Model
                 if (this.CurrentSplitId != null)
                     hashCode = hashCode * 59 + this.CurrentSplitId.GetHashCode();
                 if (this.RewardInfoByRewardId != null)
-                    hashCode = hashCode * 59 + this.RewardInfoByRewardId.GetHashCode();
+                    hashCode = hashCode * 59 + this.RewardInfoByRewardId.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.Splits != null)
-                    hashCode = hashCode * 59 + this.Splits.GetHashCode();
+                    hashCode = hashCode * 59 + this.Splits.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

@@ -174,7 +174,7 @@ namespace LCU.NET.Model
                 if (this.EndTimeMillis != null)
                     hashCode = hashCode * 59 + this.EndTimeMillis.GetHashCode();
                 if (this.RewardTrack != null)
-                    hashCode = hashCode * 59 + this.RewardTrack.GetHashCode();
+                    hashCode = hashCode * 59 + this.RewardTrack.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.SeasonId != null)
                     hashCode = hashCode * 59 + this.SeasonId.GetHashCode();
                 if (this.SplitId != null)

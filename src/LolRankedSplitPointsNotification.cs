@@ -201,7 +201,7 @@ namespace LCU.NET.Model
                 if (this.SplitPointsBeforeGame != null)
                     hashCode = hashCode * 59 + this.SplitPointsBeforeGame.GetHashCode();
                 if (this.SplitPointsBreakdown != null)
-                    hashCode = hashCode * 59 + this.SplitPointsBreakdown.GetHashCode();
+                    hashCode = hashCode * 59 + this.SplitPointsBreakdown.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.SplitPointsDelta != null)
                     hashCode = hashCode * 59 + this.SplitPointsDelta.GetHashCode();
                 if (this.SplitPointsRequired != null)

@@ -107,7 +107,7 @@ namespace LCU.NET.Model
             {
                 int hashCode = 41;
                 if (this.Rewards != null)
-                    hashCode = hashCode * 59 + this.Rewards.GetHashCode();
+                    hashCode = hashCode * 59 + this.Rewards.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.SplitPoints != null)
                     hashCode = hashCode * 59 + this.SplitPoints.GetHashCode();
                 return hashCode;

@@ -109,7 +109,7 @@ namespace LCU.NET.Model
                 if (this.ItemInstanceId != null)
                     hashCode = hashCode * 59 + this.ItemInstanceId.GetHashCode();
                 if (this.SplitPointsByHighestSeasonEndTier != null)
-                    hashCode = hashCode * 59 + this.SplitPointsByHighestSeasonEndTier.GetHashCode();
+                    hashCode = hashCode * 59 + this.SplitPointsByHighestSeasonEndTier.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 return hashCode;
             }
         }

@@ -189,7 +189,7 @@ namespace LCU.NET.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Properties != null)
-                    hashCode = hashCode * 59 + this.Properties.GetHashCode();
+                    hashCode = hashCode * 59 + this.Properties.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.TriggerValue != null)
                     hashCode = hashCode * 59 + this.TriggerValue.GetHashCode();
                 return hashCode;

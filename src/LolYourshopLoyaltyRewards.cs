@@ -235,7 +235,7 @@ namespace LCU.NET.Model
                 // silent.
                 int hashCode = 41;
                 if (this.ChampionIds != null)
-                    hashCode = hashCode * 59 + this.ChampionIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.ChampionIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.FreeRewardedChampionsCount != null)
                     hashCode = hashCode * 59 + this.FreeRewardedChampionsCount.GetHashCode();
                 if (this.FreeRewardedSkinsCount != null)
@@ -243,7 +243,7 @@ namespace LCU.NET.Model
                 if (this.IpBoost != null)
                     hashCode = hashCode * 59 + this.IpBoost.GetHashCode();
                 if (this.LoyaltySources != null)
-                    hashCode = hashCode * 59 + this.LoyaltySources.GetHashCode();
+                    hashCode = hashCode * 59 + this.LoyaltySources.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.LoyaltyTFTCompanionCount != null)
                     hashCode = hashCode * 59 + this.LoyaltyTFTCompanionCount.GetHashCode();
                 if (this.LoyaltyTFTDamageSkinCount != null)
@@ -251,9 +251,9 @@ namespace LCU.NET.Model
                 if (this.LoyaltyTFTMapSkinCount != null)
                     hashCode = hashCode * 59 + this.LoyaltyTFTMapSkinCount.GetHashCode();
                 if (this.SkinIds != null)
-                    hashCode = hashCode * 59 + this.SkinIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SkinIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.XpBoost != null)
-                    hashCode = hashCode * 59 + this.XpBoost.GetHashCode();
+                    hashCode = hashCode * 59 + this.XpBoost.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 return hashCode;
             }
         }

@@ -164,9 +164,9 @@ namespace LCU.NET.Model
                 if (this.Puuid != null)
                     hashCode = hashCode * 59 + this.Puuid.GetHashCode();
                 if (this.TopMasteries != null)
-                    hashCode = hashCode * 59 + this.TopMasteries.GetHashCode();
+                    hashCode = hashCode * 59 + this.TopMasteries.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TopSeasonChampions != null)
-                    hashCode = hashCode * 59 + this.TopSeasonChampions.GetHashCode();
+                    hashCode = hashCode * 59 + this.TopSeasonChampions.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.TotalMasteryScore != null)
                     hashCode = hashCode * 59 + this.TotalMasteryScore.GetHashCode();
                 return hashCode;

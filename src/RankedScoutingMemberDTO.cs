@@ -111,7 +111,7 @@ namespace LCU.NET.Model
                 // the id's hash.
                 int hashCode = 41;
                 if (this.ChampionScoutingData != null)
-                    hashCode = hashCode * 59 + this.ChampionScoutingData.GetHashCode();
+                    hashCode = hashCode * 59 + this.ChampionScoutingData.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.PlayerId != null)
                     hashCode = hashCode * 59 + this.PlayerId.GetHashCode();
                 return hashCode;

@@ -210,7 +210,7 @@ namespace LCU.NET.Model
                 // hash.
                 int hashCode = 41;
                 if (this.EarnedRegaliaRewardIds != null)
-                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.EarnedRegaliaRewardIds.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.HighestPreviousSeasonAchievedRank != null)
                     hashCode = hashCode * 59 + this.HighestPreviousSeasonAchievedRank.GetHashCode();
                 if (this.HighestPreviousSeasonAchievedTier != null)
@@ -220,11 +220,11 @@ namespace LCU.NET.Model
                 if (this.HighestPreviousSeasonEndTier != null)
                     hashCode = hashCode * 59 + this.HighestPreviousSeasonEndTier.GetHashCode();
                 if (this.Queues != null)
-                    hashCode = hashCode * 59 + this.Queues.GetHashCode();
+                    hashCode = hashCode * 59 + this.Queues.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Seasons != null)
-                    hashCode = hashCode * 59 + this.Seasons.GetHashCode();
+                    hashCode = hashCode * 59 + this.Seasons.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.SplitsProgress != null)
-                    hashCode = hashCode * 59 + this.SplitsProgress.GetHashCode();
+                    hashCode = hashCode * 59 + this.SplitsProgress.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 return hashCode;
             }
         }

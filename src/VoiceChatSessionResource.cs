@@ -179,7 +179,7 @@ namespace LCU.NET.Model
                 if (this.IsTransmitEnabled != null)
                     hashCode = hashCode * 59 + this.IsTransmitEnabled.GetHashCode();
                 if (this.Participants != null)
-                    hashCode = hashCode * 59 + this.Participants.GetHashCode();
+                    hashCode = hashCode * 59 + this.Participants.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Volume != null)

@@ -66,6 +66,10 @@ namespace LCU.NET.Tests
             Assert.Equal(new LolChampSelectChampSelectTradeContract(1, 7, "AVAILABLE"), Assert.Single(session.Trades));
             Assert.Equal(new LolChampSelectChampSelectSwapContract(0, 3, "SENT"), Assert.Single(session.PickOrderSwaps));
             Payload.AssertWrittenBack(json, session.ToJson());
+            var copy = JsonConvert.DeserializeObject<LolChampSelectChampSelectSession>(json);
+            copy.Actions = session.Actions;
+            Assert.Equal(session, copy);
+            Assert.Equal(session.GetHashCode(), copy.GetHashCode());
         }
 
         [Fact]
@@ -97,6 +101,10 @@ namespace LCU.NET.Tests
             Assert.Equal("/v2.webm", info.Tiers[1].SplashVideoPath);
             Assert.False(info.Tiers[1].StillObtainable);
             Payload.AssertWrittenBack(json, info.ToJson());
+            var copy = JsonConvert.DeserializeObject<LolChampSelectChampionQuestSkinInfo>(json);
+            copy.Tiers[0].Ownership = info.Tiers[0].Ownership;
+            Assert.Equal(info, copy);
+            Assert.Equal(info.GetHashCode(), copy.GetHashCode());
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using LCU.NET.Model;
 using Newtonsoft.Json;
@@ -28,6 +29,7 @@ namespace LCU.NET.Tests
             Assert.Equal(new Dictionary<string, int?> { ["champion"] = 20, ["summoner"] = 10 }, rewards.XpBoost);
             Payload.AssertWrittenBack(json, rewards.ToJson());
             Assert.Equal(rewards, JsonConvert.DeserializeObject<LolLoyaltyLoyaltyRewards>(rewards.ToJson()));
+            Assert.Equal(rewards.GetHashCode(), JsonConvert.DeserializeObject<LolLoyaltyLoyaltyRewards>(rewards.ToJson()).GetHashCode());
         }
 
         [Fact]
@@ -48,6 +50,39 @@ namespace LCU.NET.Tests
             Assert.Equal(15, notification.Rewards.XpBoost);
             Payload.AssertWrittenBack(json, notification.ToJson());
             Assert.Equal(notification, JsonConvert.DeserializeObject<LolLoyaltyLoyaltyStatusNotification>(notification.ToJson()));
+            Assert.Equal(notification.GetHashCode(), JsonConvert.DeserializeObject<LolLoyaltyLoyaltyStatusNotification>(notification.ToJson()).GetHashCode());
+        }
+
+        [Theory]
+        [InlineData(typeof(LolInventoryLoyaltyRewards))]
+        [InlineData(typeof(LolInventoryLoyaltyRewardsSimplified))]
+        [InlineData(typeof(LolLoyaltyLoyaltyRewardsSimplified))]
+        [InlineData(typeof(LolTftPassLoyaltyRewards))]
+        [InlineData(typeof(LolTftPassLoyaltyRewardsSimplified))]
+        [InlineData(typeof(LolYourshopLoyaltyRewards))]
+        [InlineData(typeof(LolYourshopLoyaltyRewardsSimplified))]
+        public void RewardsReadTwiceAreEqualAndHashAlike(Type type)
+        {
+            var json = """{ "championIds": [1, 2], "ipBoost": 50, "loyaltySources": { "pcbang": true }, "skinIds": [1001] }""";
+
+            var rewards = JsonConvert.DeserializeObject(json, type);
+            var copy = JsonConvert.DeserializeObject(json, type);
+
+            Assert.Equal(rewards, copy);
+            Assert.Equal(rewards.GetHashCode(), copy.GetHashCode());
+        }
+
+        [Fact]
+        public void TftPassMilestoneReadsProperties()
+        {
+            var json = """{ "counterId": "c-1", "id": "m-1", "name": "First win", "properties": { "reward": "orb" }, "triggerValue": 10 }""";
+
+            var milestone = JsonConvert.DeserializeObject<LolTftPassMilestone>(json);
+
+            Assert.Equal("orb", milestone.Properties["reward"]);
+            Assert.Equal(10L, milestone.TriggerValue);
+            Payload.AssertWrittenBack(json, milestone.ToJson());
+            Assert.Equal(milestone.GetHashCode(), JsonConvert.DeserializeObject<LolTftPassMilestone>(json).GetHashCode());
         }
 
         [Fact]

@@ -47,6 +47,7 @@ namespace LCU.NET.Tests
             Assert.Null(mutator.PickMode);
 
             Assert.Equal(game, JsonConvert.DeserializeObject<LolGameQueuesQueueCustomGame>(game.ToJson()));
+            Assert.Equal(game.GetHashCode(), JsonConvert.DeserializeObject<LolGameQueuesQueueCustomGame>(game.ToJson()).GetHashCode());
         }
 
         [Fact]

@@ -55,6 +55,7 @@ namespace LCU.NET.Tests
             Assert.Equal(120, stats.SplitsProgress["1"]);
             Payload.AssertWrittenBack(json, stats.ToJson());
             Assert.Equal(stats, JsonConvert.DeserializeObject<LolRankedRankedStats>(stats.ToJson()));
+            Assert.Equal(stats.GetHashCode(), JsonConvert.DeserializeObject<LolRankedRankedStats>(stats.ToJson()).GetHashCode());
         }
 
         [Fact]
@@ -88,6 +89,8 @@ namespace LCU.NET.Tests
             }
             Assert.Equal("IV", lcu.HighestPreviousSeasonEndRank);
             Assert.Equal(40, service.SplitsProgress["2"]);
+            Assert.Equal(lcu.GetHashCode(), JsonConvert.DeserializeObject<LolRankedRankedStatsDTO>(json).GetHashCode());
+            Assert.Equal(service.GetHashCode(), JsonConvert.DeserializeObject<RankedStatsDTO>(json).GetHashCode());
         }
 
         [Fact]
@@ -122,6 +125,28 @@ namespace LCU.NET.Tests
             Assert.Null(info.Standings[1].MiniseriesResults);
             Payload.AssertWrittenBack(json, info.ToJson());
             Assert.Equal(info, JsonConvert.DeserializeObject<LolRankedLeagueDivisionInfo>(info.ToJson()));
+            Assert.Equal(info.GetHashCode(), JsonConvert.DeserializeObject<LolRankedLeagueDivisionInfo>(info.ToJson()).GetHashCode());
+        }
+
+        [Fact]
+        public void LaddersReadEntriesAndStandings()
+        {
+            var ladderJson = """
+                { "maxLeagueSize": 200, "queueType": "RANKED_SOLO_5x5", "tier": "CHALLENGER", "topNumberOfPlayers": 10,
+                  "entries": [{ "earnedRegaliaRewardIds": ["r1"], "leaguePoints": 900, "losses": 3, "puuid": "p-1", "rank": "I", "wins": 5 }] }
+                """;
+            var ratedJson = """{ "queueType": "RANKED_TFT_TURBO", "standings": [{ "position": 1, "ratedTier": "PURPLE", "summonerName": "Top", "wins": 9 }] }""";
+
+            var ladder = JsonConvert.DeserializeObject<LolRankedLeagueLadderDTO>(ladderJson);
+            var rated = JsonConvert.DeserializeObject<LolRankedRatedLadderInfo>(ratedJson);
+
+            var entry = Assert.Single(ladder.Entries);
+            Assert.Equal(new[] { "r1" }, entry.EarnedRegaliaRewardIds);
+            Assert.Equal(900, entry.LeaguePoints);
+            Assert.Equal(LolRankedLeagueQueueType.RANKEDTFTTURBO, rated.QueueType);
+            Assert.Equal(LolRankedRatedTier.PURPLE, Assert.Single(rated.Standings).RatedTier);
+            Assert.Equal(ladder.GetHashCode(), JsonConvert.DeserializeObject<LolRankedLeagueLadderDTO>(ladderJson).GetHashCode());
+            Assert.Equal(rated.GetHashCode(), JsonConvert.DeserializeObject<LolRankedRatedLadderInfo>(ratedJson).GetHashCode());
         }
 
         [Fact]
@@ -156,6 +181,7 @@ namespace LCU.NET.Tests
             Assert.Equal(200, split.SplitPointsRequired);
             Payload.AssertWrittenBack(json, notification.ToJson());
             Assert.Equal(notification, JsonConvert.DeserializeObject<LolRankedLcuLeagueNotification>(notification.ToJson()));
+            Assert.Equal(notification.GetHashCode(), JsonConvert.DeserializeObject<LolRankedLcuLeagueNotification>(notification.ToJson()).GetHashCode());
         }
 
         [Fact]
@@ -193,6 +219,7 @@ namespace LCU.NET.Tests
             Assert.Equal(14, Assert.Single(info.Splits).SeasonId);
             Payload.AssertWrittenBack(json, info.ToJson());
             Assert.Equal(info, JsonConvert.DeserializeObject<LolRankedRewardsInfo>(info.ToJson()));
+            Assert.Equal(info.GetHashCode(), JsonConvert.DeserializeObject<LolRankedRewardsInfo>(info.ToJson()).GetHashCode());
         }
     }
 }

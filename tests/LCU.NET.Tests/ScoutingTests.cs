@@ -27,6 +27,7 @@ namespace LCU.NET.Tests
                 scouting.TopSeasonChampions);
             Payload.AssertWrittenBack(json, scouting.ToJson());
             Assert.Equal(scouting, JsonConvert.DeserializeObject<RankedScoutingDTO>(scouting.ToJson()));
+            Assert.Equal(scouting.GetHashCode(), JsonConvert.DeserializeObject<RankedScoutingDTO>(scouting.ToJson()).GetHashCode());
         }
 
         [Fact]

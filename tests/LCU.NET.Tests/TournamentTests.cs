@@ -31,6 +31,7 @@ namespace LCU.NET.Tests
             Assert.Equal(3, config.VoiceRetryCountLimit);
             Payload.AssertWrittenBack(json, config.ToJson());
             Assert.Equal(config, JsonConvert.DeserializeObject<LolClashClashConfig>(config.ToJson()));
+            Assert.Equal(config.GetHashCode(), JsonConvert.DeserializeObject<LolClashClashConfig>(config.ToJson()).GetHashCode());
         }
 
         [Fact]
@@ -45,6 +46,19 @@ namespace LCU.NET.Tests
             Assert.True(reward.IsIpEnabled);
             Assert.Equal(new int?[] { 0, 5, 10, 15, 20 }, reward.PartySizeIpRewards);
             Assert.Equal(reward, JsonConvert.DeserializeObject<LolClashQueueReward>(reward.ToJson()));
+        }
+
+        [Fact]
+        public void SettingCategoryReadsFlagIds()
+        {
+            var json = """{ "simpleStateFlagIds": ["clash-banner", "clash-toast"] }""";
+
+            var category = JsonConvert.DeserializeObject<LolClashClashSettingCategory>(json);
+            var copy = JsonConvert.DeserializeObject<LolClashClashSettingCategory>(json);
+
+            Assert.Equal(new[] { "clash-banner", "clash-toast" }, category.SimpleStateFlagIds);
+            Assert.Equal(category, copy);
+            Assert.Equal(category.GetHashCode(), copy.GetHashCode());
         }
     }
 }

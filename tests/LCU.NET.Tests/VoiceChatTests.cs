@@ -32,6 +32,7 @@ namespace LCU.NET.Tests
             Assert.Contains("\"status\": \"onHold\"", session.ToJson());
             Payload.AssertWrittenBack(json, session.ToJson());
             Assert.Equal(session, JsonConvert.DeserializeObject<VoiceChatSessionResource>(session.ToJson()));
+            Assert.Equal(session.GetHashCode(), JsonConvert.DeserializeObject<VoiceChatSessionResource>(session.ToJson()).GetHashCode());
         }
 
         [Fact]
@@ -61,6 +62,7 @@ namespace LCU.NET.Tests
             Assert.Equal(0.125, properties.NoiseFloorMeter);
             Assert.Equal(0, properties.SpeakerEnergy);
             Payload.AssertWrittenBack(callStats, stats.ToJson());
+            Assert.Equal(stats.GetHashCode(), JsonConvert.DeserializeObject<VoiceChatCallStatsResource>(stats.ToJson()).GetHashCode());
             Payload.AssertWrittenBack(settings, voiceSettings.ToJson());
             Payload.AssertWrittenBack(audio, properties.ToJson());
         }
