@@ -607,7 +607,7 @@ namespace LCU.NET.Model {
                 if (this.CallId != null)
                     hashCode = hashCode * 59 + this.CallId.GetHashCode();
                 if (this.CaptureDeviceConsecutivelyReadCount != null)
-                    hashCode = hashCode * 59 + this.CaptureDeviceConsecutivelyReadCount.GetHashCode();
+                    hashCode = hashCode * 59 + this.CaptureDeviceConsecutivelyReadCount.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.CodecName != null)
                     hashCode = hashCode * 59 + this.CodecName.GetHashCode();
                 if (this.CurrentBars != null)

@@ -400,11 +400,11 @@ namespace LCU.NET.Model {
                 if (this.ChatWindowDockedHeight != null)
                     hashCode = hashCode * 59 + this.ChatWindowDockedHeight.GetHashCode();
                 if (this.ClosedConversations != null)
-                    hashCode = hashCode * 59 + this.ClosedConversations.GetHashCode();
+                    hashCode = hashCode * 59 + this.ClosedConversations.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.FriendRequestToastsDisabled != null)
                     hashCode = hashCode * 59 + this.FriendRequestToastsDisabled.GetHashCode();
                 if (this.HiddenConversations != null)
-                    hashCode = hashCode * 59 + this.HiddenConversations.GetHashCode();
+                    hashCode = hashCode * 59 + this.HiddenConversations.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.LinkClickWarningEnabled != null)
                     hashCode = hashCode * 59 + this.LinkClickWarningEnabled.GetHashCode();
                 if (this.MessageNotificationsEnabled != null)
@@ -412,13 +412,13 @@ namespace LCU.NET.Model {
                 if (this.MoreUnreadsEnabled != null)
                     hashCode = hashCode * 59 + this.MoreUnreadsEnabled.GetHashCode();
                 if (this.MutedConversations != null)
-                    hashCode = hashCode * 59 + this.MutedConversations.GetHashCode();
+                    hashCode = hashCode * 59 + this.MutedConversations.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.RecentlyPlayedFirstOpen != null)
                     hashCode = hashCode * 59 + this.RecentlyPlayedFirstOpen.GetHashCode();
                 if (this.RecentlyPlayedOpen != null)
                     hashCode = hashCode * 59 + this.RecentlyPlayedOpen.GetHashCode();
                 if (this.RosterGroupCollapsed != null)
-                    hashCode = hashCode * 59 + this.RosterGroupCollapsed.GetHashCode();
+                    hashCode = hashCode * 59 + this.RosterGroupCollapsed.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.ShowWhenTypingEnabled != null)
                     hashCode = hashCode * 59 + this.ShowWhenTypingEnabled.GetHashCode();
                 if (this.SortBy != null)

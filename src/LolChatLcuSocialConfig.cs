@@ -206,7 +206,7 @@ namespace LCU.NET.Model
                 if (this.GameNameTaglineEnabled != null)
                     hashCode = hashCode * 59 + this.GameNameTaglineEnabled.GetHashCode();
                 if (this.PlatformToRegionMap != null)
-                    hashCode = hashCode * 59 + this.PlatformToRegionMap.GetHashCode();
+                    hashCode = hashCode * 59 + this.PlatformToRegionMap.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 return hashCode;
             }
         }

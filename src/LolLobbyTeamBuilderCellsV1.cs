@@ -108,9 +108,9 @@ namespace LCU.NET.Model
             {
                 int hashCode = 41;
                 if (this.AlliedTeam != null)
-                    hashCode = hashCode * 59 + this.AlliedTeam.GetHashCode();
+                    hashCode = hashCode * 59 + this.AlliedTeam.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 if (this.EnemyTeam != null)
-                    hashCode = hashCode * 59 + this.EnemyTeam.GetHashCode();
+                    hashCode = hashCode * 59 + this.EnemyTeam.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
                 return hashCode;
             }
         }

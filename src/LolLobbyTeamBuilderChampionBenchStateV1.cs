@@ -132,13 +132,13 @@ namespace LCU.NET.Model
             // order of the steps affects the result. With all three fields null the hash is 41.
             int hashCode = 41;
                 if (this.BenchChampions != null)
-                    hashCode = hashCode * 59 + this.BenchChampions.GetHashCode();
+                    hashCode = hashCode * 59 + this.BenchChampions.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
                 if (this.BenchEnabled != null)
                     hashCode = hashCode * 59 + this.BenchEnabled.GetHashCode();
 
                 if (this.ChampionIds != null)
-                    hashCode = hashCode * 59 + this.ChampionIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.ChampionIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
 
             return hashCode;
         }

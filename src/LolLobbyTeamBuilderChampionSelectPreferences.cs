@@ -116,10 +116,10 @@ namespace LCU.NET.Model
             // both dictionaries null the hash is 41.
             int hashCode = 41;
                 if (this.Skins != null)
-                    hashCode = hashCode * 59 + this.Skins.GetHashCode();
+                    hashCode = hashCode * 59 + this.Skins.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
 
                 if (this.Spells != null)
-                    hashCode = hashCode * 59 + this.Spells.GetHashCode();
+                    hashCode = hashCode * 59 + this.Spells.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
 
             return hashCode;
         }

@@ -438,7 +438,7 @@ public class LolLobbyTeamBuilderChampionSelectStateV1 : IEquatable<LolLobbyTeamB
             // 41, and one with only AllowDuplicatePicks = true gives 41 * 59 + 1 = 2420.
             int hashCode = 41;
             if (ActionSetList != null)
-                hashCode = hashCode * 59 + ActionSetList.GetHashCode();
+                hashCode = hashCode * 59 + ActionSetList.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
             if (AllowDuplicatePicks != null)
                 hashCode = hashCode * 59 + AllowDuplicatePicks.GetHashCode();
@@ -456,7 +456,7 @@ public class LolLobbyTeamBuilderChampionSelectStateV1 : IEquatable<LolLobbyTeamB
                 hashCode = hashCode * 59 + Cells.GetHashCode();
 
             if (CeremoniesByActionSetIndex != null)
-                hashCode = hashCode * 59 + CeremoniesByActionSetIndex.GetHashCode();
+                hashCode = hashCode * 59 + CeremoniesByActionSetIndex.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
 
             if (ChampionBenchState != null)
                 hashCode = hashCode * 59 + ChampionBenchState.GetHashCode();
@@ -494,7 +494,7 @@ public class LolLobbyTeamBuilderChampionSelectStateV1 : IEquatable<LolLobbyTeamB
                 hashCode = hashCode * 59 + PickIntentClearedReason.GetHashCode();
 
             if (PickOrderSwaps != null)
-                hashCode = hashCode * 59 + PickOrderSwaps.GetHashCode();
+                hashCode = hashCode * 59 + PickOrderSwaps.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
             if (RerollState != null)
                 hashCode = hashCode * 59 + RerollState.GetHashCode();
@@ -512,7 +512,7 @@ public class LolLobbyTeamBuilderChampionSelectStateV1 : IEquatable<LolLobbyTeamB
                 hashCode = hashCode * 59 + TeamId.GetHashCode();
 
             if (Trades != null)
-                hashCode = hashCode * 59 + Trades.GetHashCode();
+                hashCode = hashCode * 59 + Trades.Aggregate(41, (h, x) => h * 59 + (x == null ? 0 : x.GetHashCode()));
 
             return hashCode;
         }

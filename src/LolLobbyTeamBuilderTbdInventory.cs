@@ -168,17 +168,17 @@ namespace LCU.NET.Model
             {
                 int hashCode = 41;
                 if (this.AllChampionIds != null)
-                    hashCode = hashCode * 59 + this.AllChampionIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.AllChampionIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.DisabledChampionIds != null)
-                    hashCode = hashCode * 59 + this.DisabledChampionIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.DisabledChampionIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.InitialSpellIds != null)
-                    hashCode = hashCode * 59 + this.InitialSpellIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.InitialSpellIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.LastSelectedSkinIdByChampionId != null)
-                    hashCode = hashCode * 59 + this.LastSelectedSkinIdByChampionId.GetHashCode();
+                    hashCode = hashCode * 59 + this.LastSelectedSkinIdByChampionId.Aggregate(41, (h, p) => (h * 59 + p.Key.GetHashCode()) * 59 + (p.Value == null ? 0 : p.Value.GetHashCode()));
                 if (this.SkinIds != null)
-                    hashCode = hashCode * 59 + this.SkinIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SkinIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 if (this.SpellIds != null)
-                    hashCode = hashCode * 59 + this.SpellIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.SpellIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 return hashCode;
             }
         }

@@ -173,7 +173,7 @@ namespace LCU.NET.Model
                 if (this.Cost != null)
                     hashCode = hashCode * 59 + this.Cost.GetHashCode();
                 if (this.UnlockedSkinIds != null)
-                    hashCode = hashCode * 59 + this.UnlockedSkinIds.GetHashCode();
+                    hashCode = hashCode * 59 + this.UnlockedSkinIds.Aggregate(41, (h, x) => h * 59 + x.GetHashCode());
                 return hashCode;
             }
         }
