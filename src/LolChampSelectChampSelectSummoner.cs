@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using System.Reflection.Emit;
 using System.Collections;
 using Newtonsoft.Json;
 
